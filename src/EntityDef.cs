@@ -70,6 +70,9 @@ namespace KBEngine
             datatypes["VECTOR3"] = new DATATYPE_VECTOR3();
             datatypes["VECTOR4"] = new DATATYPE_VECTOR4();
             datatypes["PYTHON"] = new DATATYPE_PYTHON();
+            datatypes["PY_DICT"] = new DATATYPE_PYTHON();
+            datatypes["PY_TUPLE"] = new DATATYPE_PYTHON();
+            datatypes["PY_LIST"] = new DATATYPE_PYTHON();
             datatypes["UNICODE"] = new DATATYPE_UNICODE();
             datatypes["ENTITYCALL"] = new DATATYPE_ENTITYCALL();
             datatypes["BLOB"] = new DATATYPE_BLOB();

@@ -33,6 +33,10 @@ namespace KBEngine.Tests
             Assert.IsType<DATATYPE_UINT32>(EntityDef.datatypes["UID"]);
             Assert.False(EntityDef.datatype2id.ContainsKey("UINT32"));
 
+            // PYTHON and the python containers share id 10; whichever is stored last must decode it.
+            Assert.Equal(10, EntityDef.datatype2id["PY_LIST"]);
+            Assert.IsType<DATATYPE_PYTHON>(EntityDef.id2datatypes[10]);
+
             var composites = EntityDef.datatype2id.Where(pair => pair.Value >= 0x16).ToList();
             Assert.Equal(Enumerable.Range(0x16, 13), composites.Select(pair => (int) pair.Value).OrderBy(id => id));
             foreach (var pair in composites)
