@@ -1,7 +1,5 @@
 namespace KBEngine
 {
-    using System.Runtime.CompilerServices;
-
     public class EntityDef
     {
         public static System.Collections.Generic.Dictionary<string, ushort> datatype2id = new System.Collections.Generic.Dictionary<string, ushort>();
