@@ -204,9 +204,9 @@ namespace KBEngine
             property9.properFlags = 4;
             property9.aliasID = 6;
             // Composite defaults come from the type object itself, here the type registered under
-            // 0x17. An empty string asks it for its own empty default. The value is whatever that
+            // 23. An empty string asks it for its own empty default. The value is whatever that
             // type's parseDefaultValStr returns, not a zero.
-            property9.defaultVal = id2datatypes[0x17].parseDefaultValStr("");
+            property9.defaultVal = id2datatypes[23].parseDefaultValStr("");
             module2.propertys["cell_avatarInfos"] = property9;
             module2.usePropertyDescrAlias = true;
             module2.idpropertys[(ushort) property9.aliasID] = property9;
@@ -345,9 +345,9 @@ namespace KBEngine
             property13.properFlags = 4;
             property13.aliasID = 4;
             // Each room's list properties take their defaults from a different registered array
-            // type (0x1a, 0x1b, 0x1c). Changing the id here changes the type of the default value,
+            // type (26, 27, 28). Changing the id here changes the type of the default value,
             // not only its contents.
-            property13.defaultVal = id2datatypes[0x1a].parseDefaultValStr("");
+            property13.defaultVal = id2datatypes[26].parseDefaultValStr("");
             module3.propertys["cell_avatarInfosList"] = property13;
             module3.usePropertyDescrAlias = true;
             module3.idpropertys[(ushort) property13.aliasID] = property13;
@@ -367,7 +367,7 @@ namespace KBEngine
             property15.properUtype = 9;
             property15.properFlags = 4;
             property15.aliasID = 6;
-            property15.defaultVal = id2datatypes[0x1c].parseDefaultValStr("");
+            property15.defaultVal = id2datatypes[28].parseDefaultValStr("");
             module3.propertys["cell_launchedKnifeList"] = property15;
             module3.usePropertyDescrAlias = true;
             module3.idpropertys[(ushort) property15.aliasID] = property15;
@@ -400,7 +400,7 @@ namespace KBEngine
             property18.properUtype = 6;
             property18.properFlags = 4;
             property18.aliasID = 9;
-            property18.defaultVal = id2datatypes[0x1b].parseDefaultValStr("");
+            property18.defaultVal = id2datatypes[27].parseDefaultValStr("");
             module3.propertys["cell_seatInfosList"] = property18;
             module3.usePropertyDescrAlias = true;
             module3.idpropertys[(ushort) property18.aliasID] = property18;
@@ -408,9 +408,9 @@ namespace KBEngine
             list11.Add(id2datatypes[2]);
             Method method11 = new Method();
             method11.name = "serverLaunchKnife";
-            // 0x15 is 21. The alias id 1 matches serverSettlement on Avatar, which is allowed
+            // The alias id 1 matches serverSettlement on Avatar, which is allowed
             // because idmethods belongs to each module separately.
-            method11.methodUtype = 0x15;
+            method11.methodUtype = 21;
             method11.aliasID = 1;
             method11.args = list11;
             module3.methods["serverLaunchKnife"] = method11;
@@ -490,7 +490,7 @@ namespace KBEngine
             property25.properUtype = 11;
             property25.properFlags = 4;
             property25.aliasID = 4;
-            // Id 30 is 0x1e, the type registered as AnonymousArray_30.
+            // Id 30 is the type registered as AnonymousArray_30.
             property25.defaultVal = id2datatypes[30].parseDefaultValStr("");
             module5.propertys["cell_avatarInfosList"] = property25;
             module5.usePropertyDescrAlias = true;
@@ -511,7 +511,7 @@ namespace KBEngine
             property27.properUtype = 15;
             property27.properFlags = 4;
             property27.aliasID = 6;
-            property27.defaultVal = id2datatypes[0x20].parseDefaultValStr("");
+            property27.defaultVal = id2datatypes[32].parseDefaultValStr("");
             module5.propertys["cell_holeInfosList"] = property27;
             module5.usePropertyDescrAlias = true;
             module5.idpropertys[(ushort) property27.aliasID] = property27;
@@ -542,7 +542,7 @@ namespace KBEngine
             property30.properUtype = 12;
             property30.properFlags = 4;
             property30.aliasID = 9;
-            property30.defaultVal = id2datatypes[0x1f].parseDefaultValStr("");
+            property30.defaultVal = id2datatypes[31].parseDefaultValStr("");
             module5.propertys["cell_seatInfosList"] = property30;
             module5.usePropertyDescrAlias = true;
             module5.idpropertys[(ushort) property30.aliasID] = property30;
@@ -715,7 +715,7 @@ namespace KBEngine
             datatypes[str37] = db19;
             id2datatypes[num19] = datatypes[str37];
             datatype2id[str37] = num19;
-            ushort num20 = 0x10;
+            ushort num20 = 16;
             string str39 = "VECTOR3";
             string str40 = "VECTOR3";
             DATATYPE_BASE db20 = null;
@@ -723,7 +723,7 @@ namespace KBEngine
             datatypes[str39] = db20;
             id2datatypes[num20] = datatypes[str39];
             datatype2id[str39] = num20;
-            ushort num21 = 0x11;
+            ushort num21 = 17;
             string str41 = "VECTOR4";
             string str42 = "VECTOR4";
             DATATYPE_BASE db21 = null;
@@ -732,51 +732,50 @@ namespace KBEngine
             id2datatypes[num21] = datatypes[str41];
             datatype2id[str41] = num21;
             // From here on, each type is created fresh rather than looked up, because these
-            // composite types exist only in this table. Their ids run upward from 0x16 (22) to
-            // 0x22 (34).
-            ushort num22 = 0x16;
+            // composite types exist only in this table. Their ids run upward from 22 to 34.
+            ushort num22 = 22;
             string key = "ENTITY_LIST";
             DATATYPE_BASE item = new DATATYPE_ENTITY_LIST();
             datatypes[key] = item;
             id2datatypes[num22] = datatypes[key];
             datatype2id[key] = num22;
-            ushort num23 = 0x17;
+            ushort num23 = 23;
             string str44 = "AVATAR_INFOS";
             DATATYPE_BASE base4 = new DATATYPE_AVATAR_INFOS();
             datatypes[str44] = base4;
             id2datatypes[num23] = datatypes[str44];
             datatype2id[str44] = num23;
-            ushort num24 = 0x18;
+            ushort num24 = 24;
             string str45 = "SEAT_INFOS";
             DATATYPE_BASE base5 = new DATATYPE_SEAT_INFOS();
             datatypes[str45] = base5;
             id2datatypes[num24] = datatypes[str45];
             datatype2id[str45] = num24;
-            ushort num25 = 0x19;
+            ushort num25 = 25;
             string str46 = "HOLE_INFOS";
             DATATYPE_BASE base6 = new DATATYPE_HOLE_INFOS();
             datatypes[str46] = base6;
             id2datatypes[num25] = datatypes[str46];
             datatype2id[str46] = num25;
-            ushort num26 = 0x1a;
+            ushort num26 = 26;
             string str47 = "AnonymousArray_26";
             DATATYPE_BASE base7 = new DATATYPE_AnonymousArray_26();
             datatypes[str47] = base7;
             id2datatypes[num26] = datatypes[str47];
             datatype2id[str47] = num26;
-            ushort num27 = 0x1b;
+            ushort num27 = 27;
             string str48 = "AnonymousArray_27";
             DATATYPE_BASE base8 = new DATATYPE_AnonymousArray_27();
             datatypes[str48] = base8;
             id2datatypes[num27] = datatypes[str48];
             datatype2id[str48] = num27;
-            ushort num28 = 0x1c;
+            ushort num28 = 28;
             string str49 = "AnonymousArray_28";
             DATATYPE_BASE base9 = new DATATYPE_AnonymousArray_28();
             datatypes[str49] = base9;
             id2datatypes[num28] = datatypes[str49];
             datatype2id[str49] = num28;
-            ushort num29 = 0x1d;
+            ushort num29 = 29;
             string str50 = "AnonymousArray_29";
             DATATYPE_BASE base10 = new DATATYPE_AnonymousArray_29();
             datatypes[str50] = base10;
@@ -788,25 +787,25 @@ namespace KBEngine
             datatypes[str51] = base11;
             id2datatypes[num30] = datatypes[str51];
             datatype2id[str51] = num30;
-            ushort num31 = 0x1f;
+            ushort num31 = 31;
             string str52 = "AnonymousArray_31";
             DATATYPE_BASE base12 = new DATATYPE_AnonymousArray_31();
             datatypes[str52] = base12;
             id2datatypes[num31] = datatypes[str52];
             datatype2id[str52] = num31;
-            ushort num32 = 0x20;
+            ushort num32 = 32;
             string str53 = "AnonymousArray_32";
             DATATYPE_BASE base13 = new DATATYPE_AnonymousArray_32();
             datatypes[str53] = base13;
             id2datatypes[num32] = datatypes[str53];
             datatype2id[str53] = num32;
-            ushort num33 = 0x21;
+            ushort num33 = 33;
             string str54 = "AnonymousArray_33";
             DATATYPE_BASE base14 = new DATATYPE_AnonymousArray_33();
             datatypes[str54] = base14;
             id2datatypes[num33] = datatypes[str54];
             datatype2id[str54] = num33;
-            ushort num34 = 0x22;
+            ushort num34 = 34;
             string str55 = "AnonymousArray_34";
             DATATYPE_BASE base15 = new DATATYPE_AnonymousArray_34();
             datatypes[str55] = base15;

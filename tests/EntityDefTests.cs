@@ -20,7 +20,7 @@ namespace KBEngine.Tests
         {
             Assert.Equal(2, EntityDef.datatype2id["UINT8"]);
             Assert.Equal(12, EntityDef.datatype2id["UNICODE"]);
-            Assert.Equal(0x17, EntityDef.datatype2id["AVATAR_INFOS"]);
+            Assert.Equal(23, EntityDef.datatype2id["AVATAR_INFOS"]);
             Assert.IsType<DATATYPE_UINT8>(EntityDef.datatypes["UINT8"]);
             foreach (string name in new[] { "UINT8", "UNICODE", "AVATAR_INFOS" })
             {
@@ -37,8 +37,8 @@ namespace KBEngine.Tests
             Assert.Equal(10, EntityDef.datatype2id["PY_LIST"]);
             Assert.IsType<DATATYPE_PYTHON>(EntityDef.id2datatypes[10]);
 
-            var composites = EntityDef.datatype2id.Where(pair => pair.Value >= 0x16).ToList();
-            Assert.Equal(Enumerable.Range(0x16, 13), composites.Select(pair => (int) pair.Value).OrderBy(id => id));
+            var composites = EntityDef.datatype2id.Where(pair => pair.Value >= 22).ToList();
+            Assert.Equal(Enumerable.Range(22, 13), composites.Select(pair => (int) pair.Value).OrderBy(id => id));
             foreach (var pair in composites)
             {
                 Assert.Equal("DATATYPE_" + pair.Key, EntityDef.id2datatypes[pair.Value].GetType().Name);
@@ -81,7 +81,7 @@ namespace KBEngine.Tests
             Assert.Empty(Assert.IsType<List<HOLE_INFOS>>(hole["cell_holeInfosList"].defaultVal));
 
             // A default shared between properties would let one entity's list fill another's.
-            Assert.NotSame(striker["cell_avatarInfosList"].defaultVal, EntityDef.id2datatypes[0x1a].parseDefaultValStr(""));
+            Assert.NotSame(striker["cell_avatarInfosList"].defaultVal, EntityDef.id2datatypes[26].parseDefaultValStr(""));
         }
 
         [Fact]
