@@ -82,9 +82,9 @@ namespace KBEngine
         /// </summary>
         public static void initScriptModules()
         {
-            ScriptModule item = new ScriptModule("Account");
-            moduledefs["Account"] = item;
-            idmoduledefs[1] = item;
+            ScriptModule module = new ScriptModule("Account");
+            moduledefs["Account"] = module;
+            idmoduledefs[1] = module;
             // Each module repeats position, direction and spaceID with utypes 40000 to 40002 and
             // alias ids 1 to 3. Module-specific properties start at alias 4.
             Property property = new Property();
@@ -93,21 +93,21 @@ namespace KBEngine
             property.properFlags = 4;
             property.aliasID = 1;
             property.defaultVal = new UnityEngine.Vector3();
-            item.propertys["position"] = property;
+            module.propertys["position"] = property;
             // With usePropertyDescrAlias set, properties are indexed by the small aliasID in
             // idpropertys. That is why every property is stored in both propertys and idpropertys,
             // and why alias ids must be unique within a module.
-            item.usePropertyDescrAlias = true;
-            item.idpropertys[(ushort) property.aliasID] = property;
+            module.usePropertyDescrAlias = true;
+            module.idpropertys[(ushort) property.aliasID] = property;
             Property property2 = new Property();
             property2.name = "direction";
             property2.properUtype = 40001;
             property2.properFlags = 4;
             property2.aliasID = 2;
             property2.defaultVal = new UnityEngine.Vector3();
-            item.propertys["direction"] = property2;
-            item.usePropertyDescrAlias = true;
-            item.idpropertys[(ushort) property2.aliasID] = property2;
+            module.propertys["direction"] = property2;
+            module.usePropertyDescrAlias = true;
+            module.idpropertys[(ushort) property2.aliasID] = property2;
             Property property3 = new Property();
             property3.name = "spaceID";
             property3.properUtype = 40002;
@@ -119,11 +119,11 @@ namespace KBEngine
             uint num;
             uint.TryParse("", out num);
             property3.defaultVal = num;
-            item.propertys["spaceID"] = property3;
-            item.usePropertyDescrAlias = true;
-            item.idpropertys[(ushort) property3.aliasID] = property3;
+            module.propertys["spaceID"] = property3;
+            module.usePropertyDescrAlias = true;
+            module.idpropertys[(ushort) property3.aliasID] = property3;
             // This flag is set, but Account registers no entries in idmethods.
-            item.useMethodDescrAlias = true;
+            module.useMethodDescrAlias = true;
             // The argument list gives the order and type of each value written for the call: here
             // id 12, then id 12, then id 2, as registered in initDefTypes. Reordering these
             // entries changes the encoded message.
@@ -138,9 +138,9 @@ namespace KBEngine
             method.methodUtype = 1;
             method.aliasID = -1;
             method.args = list;
-            item.methods["reqCreateAvatar"] = method;
-            item.base_methods["reqCreateAvatar"] = method;
-            item.idbase_methods[method.methodUtype] = method;
+            module.methods["reqCreateAvatar"] = method;
+            module.base_methods["reqCreateAvatar"] = method;
+            module.idbase_methods[method.methodUtype] = method;
             // Avatar combines base properties (base_*), cell properties (cell_*) and the most
             // methods. Its methodUtype values 2 to 9 must stay unique within idbase_methods,
             // because a repeated key silently replaces the earlier method.
@@ -814,14 +814,14 @@ namespace KBEngine
             // bind runs only after every type is registered, so a composite type can resolve the
             // types it contains by id or name. Running it inside the registration steps could find
             // those types missing.
-            foreach (string str56 in datatypes.Keys)
+            foreach (string typeName in datatypes.Keys)
             {
-                DATATYPE_BASE base16 = datatypes[str56];
+                DATATYPE_BASE type = datatypes[typeName];
                 // The null check is needed because names whose source type was never found were
                 // stored as null above.
-                if (base16 != null)
+                if (type != null)
                 {
-                    base16.bind();
+                    type.bind();
                 }
             }
         }
